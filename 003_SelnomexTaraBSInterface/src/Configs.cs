@@ -1,0 +1,26 @@
+namespace Selnomex.Tara.BSInterface
+{
+	public class Configs
+	{
+		/// <summary>
+		/// The control a configuration setting is edited with.
+		/// </summary>
+		public enum ControlType
+		{
+			TextBox,
+			CheckBox,
+			DropDownList
+		}
+
+		/// <summary>
+		/// How a setting's Default, Minimum and Maximum strings are read.
+		/// </summary>
+		public enum DataType
+		{
+			String,
+			Integer,
+			Boolean,
+			Date
+		}
+	}
+}

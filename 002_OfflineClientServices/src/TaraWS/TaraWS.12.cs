@@ -1,37 +1,8 @@
 namespace OfflineClientServices.TaraWS {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="TaraWSSoap", Namespace="http://selnomex.com/tara/taraws")]
     public partial class TaraWS : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback GetSystemConnectorDTOOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback IsLockedWorkgroupOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback PrettyPrintExtSourceOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback DisplayIconsOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetContentOperationCompleted;
-
-        private System.Threading.SendOrPostCallback SyncWorkgroupsOperationCompleted;
-
-        private System.Threading.SendOrPostCallback IsInOfflineModeOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetWorkgroupMember1OperationCompleted;
-
-        private System.Threading.SendOrPostCallback RenderWorkgroupNamesOperationCompleted;
-
-        private System.Threading.SendOrPostCallback FindExternalUsersOperationCompleted;
-
-        private System.Threading.SendOrPostCallback ListSubjectsByExtSourceOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetExternalUserOperationCompleted;
-
-        private System.Threading.SendOrPostCallback LoginSysadminIntoExternalSystemOperationCompleted;
 
         private void OnGetOfflineClientWebOperationCompleted(object arg) {
             if ((this.GetOfflineClientWebCompleted != null)) {

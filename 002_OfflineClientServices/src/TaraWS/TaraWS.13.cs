@@ -657,5 +657,35 @@ namespace OfflineClientServices.TaraWS {
             object[] results = this.EndInvoke(asyncResult);
             return ((string)(results[0]));
         }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://selnomex.com/tara/taraws/Login1", RequestNamespace="http://selnomex.com/tara/taraws", ResponseNamespace="http://selnomex.com/tara/taraws", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string Login1(string accessKey, string extSource, string userName, string password, string userArg1, string userArg2, string authenticator) {
+            object[] results = this.Invoke("Login1", new object[] {
+                        accessKey,
+                        extSource,
+                        userName,
+                        password,
+                        userArg1,
+                        userArg2,
+                        authenticator});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://selnomex.com/tara/taraws/GetLoginContext", RequestNamespace="http://selnomex.com/tara/taraws", ResponseNamespace="http://selnomex.com/tara/taraws", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public LoginContextDTO GetLoginContext(string loginContextId) {
+            object[] results = this.Invoke("GetLoginContext", new object[] {
+                        loginContextId});
+            return ((LoginContextDTO)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://selnomex.com/tara/taraws/GetServerRevision", RequestNamespace="http://selnomex.com/tara/taraws", ResponseNamespace="http://selnomex.com/tara/taraws", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetServerRevision(string accessKey) {
+            object[] results = this.Invoke("GetServerRevision", new object[] {
+                        accessKey});
+            return ((string)(results[0]));
+        }
     }
 }

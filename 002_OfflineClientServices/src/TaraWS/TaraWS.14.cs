@@ -757,5 +757,12 @@ namespace OfflineClientServices.TaraWS {
                         subjectId,
                         colorMap}, this.GetParticipantColorOperationCompleted, userState);
         }
+        
+        private void OnGetParticipantColorOperationCompleted(object arg) {
+            if ((this.GetParticipantColorCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetParticipantColorCompleted(this, new GetParticipantColorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

@@ -93,7 +93,7 @@ namespace OfflineClientServices
             string pwd = remoteServer.ServerInfo.Password;
             if (!String.IsNullOrEmpty(pwd))
             {
-                txt_Password.Text = Utils.SymDecrypt(pwd);
+                txt_Password.Text = Selnomex.Tara.Common.Utils.SymDecrypt(pwd);
                 if (LoginUser(_ocm,ref _remoteServer,lbl_LoginStatus,txt_Username.Text,txt_Password.Text,txt_UserArg1.Text,txt_UserArg2.Text))
                 {
                     DialogResult = DialogResult.OK;
@@ -381,7 +381,7 @@ namespace OfflineClientServices
 		#endregion
 
      
-        private static readonly log4net.ILog log = log4net.LogManager.GetLogger(Selnomex.Tara.Common.Utils.OLCSERVICESLOGGER);
+        private static readonly log4net.ILog log = log4net.LogManager.GetLogger(Utils.OLCSERVICESLOGGER);
 
 		private void cmd_Login_Click(object sender, System.EventArgs e)
 		{
@@ -404,7 +404,7 @@ namespace OfflineClientServices
                     // opens it will not sign in automatically.
                     if (chk_Password.Checked)
                     {
-                        _remoteServer.ServerInfo.Password = Utils.SymEncrypt(txt_Password.Text);
+                        _remoteServer.ServerInfo.Password = Selnomex.Tara.Common.Utils.SymEncrypt(txt_Password.Text);
                     }
                     else
                     {

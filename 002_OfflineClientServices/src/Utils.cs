@@ -8,7 +8,6 @@ using System.Web.Services.Protocols;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using log4net;
-using MagicLibrary.SimpleEntityRenderer;
 
 using OfflineClientServices.TaraWS;
 using Selnomex.Tara.Common;

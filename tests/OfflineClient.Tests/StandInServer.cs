@@ -1,0 +1,78 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+
+namespace OfflineClient.Tests
+{
+    /// <summary>
+    /// Starts the stand-in review server (stubs/TaraServer on stubs/OlcCassini) on a free loopback
+    /// port, and stops it when disposed. Each instance has its own fresh data.
+    /// </summary>
+    public sealed class StandInServer : IDisposable
+    {
+        public static readonly string RepositoryRoot = FindRoot();
+        private readonly Process _process;
+
+        public StandInServer() : this(null)
+        {
+        }
+
+        public StandInServer(string revision)
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            Port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            string site = Path.Combine(RepositoryRoot, "stubs", "TaraServer");
+            var start = new ProcessStartInfo("mono", $"\"{Path.Combine(site, "bin", "OlcCassini.exe")}\" /VirtualPath=/ /Port={Port} \"/PhysicalPath={site}\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            };
+            if (revision != null) start.EnvironmentVariables["TARA_SERVER_REVISION"] = revision;
+            _process = Process.Start(start);
+            _process.OutputDataReceived += (sender, e) => Console.WriteLine(e.Data);
+            _process.BeginOutputReadLine();
+            WaitUntilAnswering();
+        }
+
+        public int Port { get; private set; }
+
+        public string Url
+        {
+            get { return "http://127.0.0.1:" + Port; }
+        }
+
+        private void WaitUntilAnswering()
+        {
+            for (int attempt = 0; ; attempt++)
+            {
+                try
+                {
+                    new WebClient().DownloadString(Url + "/Services/TaraWS.asmx?WSDL");
+                    return;
+                }
+                catch (WebException) when (attempt < 120)
+                {
+                    Thread.Sleep(500);
+                }
+            }
+        }
+
+        private static string FindRoot()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "OfflineClient.sln"))) dir = Path.GetDirectoryName(dir);
+            return dir;
+        }
+
+        public void Dispose()
+        {
+            if (!_process.HasExited) _process.Kill();
+            _process.WaitForExit();
+        }
+    }
+}

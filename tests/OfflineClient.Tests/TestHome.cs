@@ -1,0 +1,30 @@
+using System;
+using System.IO;
+
+namespace OfflineClient.Tests
+{
+    public sealed class StandInServerFixture : IDisposable
+    {
+        public readonly StandInServer Server = new StandInServer();
+
+        public void Dispose()
+        {
+            Server.Dispose();
+        }
+    }
+
+    public static class TestHome
+    {
+        /// <summary>
+        /// Points the application-data folder (where the server list and the per-server data
+        /// live) at a new, empty folder, and returns it.
+        /// </summary>
+        public static string UseNewApplicationData()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "olc-test-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", dir);
+            return dir;
+        }
+    }
+}

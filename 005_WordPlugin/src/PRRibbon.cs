@@ -289,7 +289,15 @@ namespace WordPlugin
 
                 String strReviewURL = _currentServer.ServerInfo.ServerURL + "/Main/default.aspx?ReviewId=" + intReviewId + "&LoginContextId=" + _currentServer.LoginContextId + "&templateAllowedForExistingReview=true&action=newreview";
 
-                System.Diagnostics.Process.Start(strReviewURL);
+                // Mono's shell execute never hands a URL on to xdg-open, so on Unix it is started directly.
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                {
+                  System.Diagnostics.Process.Start("xdg-open", "\"" + strReviewURL + "\"");
+                }
+                else
+                {
+                  System.Diagnostics.Process.Start(strReviewURL);
+                }
               }
               #endregion
               #endregion

@@ -24,7 +24,7 @@ namespace Crownwood.Magic.Controls
         public enum Status { Default, Yes, No }
 
         private readonly Panel _body = new Panel { Dock = DockStyle.Fill };
-        private readonly Panel _bar = new Panel { Dock = DockStyle.Bottom, Height = 44, BackColor = SystemColors.Control };
+        private readonly FlowLayoutPanel _bar = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 44, FlowDirection = FlowDirection.RightToLeft, Padding = new Padding(4, 8, 4, 0), BackColor = SystemColors.Control };
         private readonly Label _title = new Label { Location = new Point(12, 8), AutoSize = true, BackColor = Color.Transparent };
         private readonly Label _subTitle = new Label { Location = new Point(28, 36), AutoSize = true, BackColor = Color.Transparent };
         private readonly PictureBox _picture = new PictureBox { Dock = DockStyle.Right, Width = 120, SizeMode = PictureBoxSizeMode.Zoom };
@@ -43,8 +43,9 @@ namespace Crownwood.Magic.Controls
             WizardPages = new WizardPageCollection(this);
             _title.Font = new Font(Font.FontFamily, 12F, FontStyle.Bold);
             HeaderPanel.Controls.AddRange(new Control[] { _picture, _title, _subTitle });
-            _bar.Controls.AddRange(new Control[] { BackButton, NextButton, FinishButton, _cancel });
-            _bar.Resize += (s, e) => LayoutButtons();
+            // Laid out right to left, with a wider gap between Finish and Cancel.
+            FinishButton.Margin = new Padding(3, 3, 13, 3);
+            _bar.Controls.AddRange(new Control[] { _cancel, FinishButton, NextButton, BackButton });
             // The body is docked last (index 0), so it fills what the header and the bar leave.
             Controls.AddRange(new Control[] { _body, HeaderPanel, _bar });
             BackButton.Click += (s, e) => { if (_index > 0) SelectedIndex = _index - 1; };
@@ -181,17 +182,6 @@ namespace Crownwood.Magic.Controls
             BackButton.Enabled = _index > 0;
             NextButton.Enabled = _enableNext == Status.Yes
                               || (_enableNext == Status.Default && _index < WizardPages.Count - 1);
-        }
-
-        private void LayoutButtons()
-        {
-            int x = _bar.Width - 8;
-            foreach (var b in new[] { _cancel, FinishButton, NextButton, BackButton })
-            {
-                x -= b.Width;
-                b.Location = new Point(x, (_bar.Height - b.Height) / 2);
-                x -= b == FinishButton ? 16 : 6;
-            }
         }
 
         /// <summary>

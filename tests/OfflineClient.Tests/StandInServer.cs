@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -15,6 +17,7 @@ namespace OfflineClient.Tests
     {
         public static readonly string RepositoryRoot = FindRoot();
         private readonly Process _process;
+        private readonly List<string> _output = new List<string>();
 
         public StandInServer() : this(null)
         {
@@ -34,7 +37,7 @@ namespace OfflineClient.Tests
             };
             if (revision != null) start.EnvironmentVariables["TARA_SERVER_REVISION"] = revision;
             _process = Process.Start(start);
-            _process.OutputDataReceived += (sender, e) => Console.WriteLine(e.Data);
+            _process.OutputDataReceived += (sender, e) => { lock (_output) _output.Add(e.Data); };
             _process.BeginOutputReadLine();
             WaitUntilAnswering();
         }
@@ -44,6 +47,24 @@ namespace OfflineClient.Tests
         public string Url
         {
             get { return "http://127.0.0.1:" + Port; }
+        }
+
+        /// <summary>
+        /// The first line the server printed that contains the text (it prints one per save),
+        /// waiting a little for it; null when there is none.
+        /// </summary>
+        public string Printed(string text)
+        {
+            for (int attempt = 0; attempt < 50; attempt++)
+            {
+                lock (_output)
+                {
+                    string line = _output.FirstOrDefault(l => l != null && l.Contains(text));
+                    if (line != null) return line;
+                }
+                Thread.Sleep(100);
+            }
+            return null;
         }
 
         private void WaitUntilAnswering()

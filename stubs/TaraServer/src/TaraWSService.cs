@@ -342,6 +342,7 @@ namespace TaraServer
                     Store.Data.Participants.Add(participant);
                 }
                 Store.FromDto(participantDto, participant);
+                Console.WriteLine("SaveParticipant: participant {0}, subject {1} on review {2}, role {3}, status {4}", participant.Id, participant.SubjectId, participant.ReviewId, participant.Role, participant.Status);
                 return participant.Id;
             }
         }

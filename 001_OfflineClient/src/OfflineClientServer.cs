@@ -594,8 +594,14 @@ namespace OfflineClient
 		
 		private Utils.CommentUploadAction HandleException(Exception ex, Utils.CommentUploadAction cua)
 		{
-			CommentUploadError cue = new CommentUploadError(ex, cua);
-			cue.ShowDialog();
+			// Uploads run on a worker thread; the dialog is shown on the UI thread, as Mono's X11
+			// code crashes when two threads drive windows.
+			CommentUploadError cue = null;
+			Application.OpenForms[0].Invoke((MethodInvoker)delegate
+			{
+				cue = new CommentUploadError(ex, cua);
+				cue.ShowDialog();
+			});
 			return cue.SelectedAction;
 		}
 		/// <summary>
@@ -1646,9 +1652,22 @@ namespace OfflineClient
 			if (File.Exists(pathCommonDll))
 			{
 				// The remoting service is registered only when the web root already contains
-				// TaraCommon.dll. Calling this more than once registers it again.
-				RemotingConfiguration.RegisterWellKnownServiceType(typeof(OfflineClientAction), "OfflineClient", WellKnownObjectMode.SingleCall);
+				// TaraCommon.dll. Calling this more than once keeps the first registration.
+				RegisterOfflineClientAction();
 			}
+		}
+
+		/// <summary>
+		/// Serves OfflineClientAction for remoting at the URI "OfflineClient" unless it is already
+		/// registered: .NET replaces an earlier registration of the URI, Mono refuses it.
+		/// </summary>
+		public static void RegisterOfflineClientAction()
+		{
+			foreach (WellKnownServiceTypeEntry entry in RemotingConfiguration.GetRegisteredWellKnownServiceTypes())
+			{
+				if (entry.ObjectUri == "OfflineClient") return;
+			}
+			RemotingConfiguration.RegisterWellKnownServiceType(typeof(OfflineClientAction), "OfflineClient", WellKnownObjectMode.SingleCall);
 		}
 
 		/// <summary>

@@ -103,7 +103,7 @@ namespace OfflineClient
         //Get the server name if not set
         if (_ocm.CurrentServer == null && _ocm.ServerList.Count > 0)
         {
-          _ocm.CurrentServer = _ocm.ServerList.GetEnumerator().Current.Key;
+          _ocm.CurrentServer = _ocm.ServerList.Keys.First();
         }
 
         if (_ocm.ServerList.Count == 0) _ocm.CurrentServer = null;
@@ -289,7 +289,7 @@ namespace OfflineClient
       ChannelServices.RegisterChannel(c, false);
       // SingleCall creates a new OfflineClientAction for each call, so any state it shares with
       // this form goes through its static members, such as IsBrowserFinished and CloseBrowser.
-      RemotingConfiguration.RegisterWellKnownServiceType(typeof(OfflineClientAction), "OfflineClient", WellKnownObjectMode.SingleCall);
+      OfflineClientServer.RegisterOfflineClientAction();
       _callbackUrl = "tcp://" + IPAddress.Loopback + ":" + portNum + "/OfflineClient";
       // The polling thread is started only once, together with the channel registration.
       _popupThread = new Thread(RunPopThread);
@@ -340,9 +340,10 @@ namespace OfflineClient
       // Updates the stored review info before the list is rebuilt, so the list shows the results
       // of the session that just ended.
       _currentServer.UpdateReviewInfo(_reviewId, true);
+      // Shown before it is filled: Mono lays out the list's column headers only while it is visible.
+      _listViewReviews.Visible = true;
       RefreshReviewList(_currentServer.Name);
       listView_Reviews_SelectedIndexChanged(null, EventArgs.Empty);
-      _listViewReviews.Visible = true;
       _webView2.Visible = false;
       StopWebServer();
       // Blanks the browser once the hosted server has stopped, so the old page is not left on
@@ -684,6 +685,7 @@ namespace OfflineClient
       this._webView2.Name = "_webView2";
       this._webView2.Size = new System.Drawing.Size(629, 361);
       this._webView2.TabIndex = 6;
+      this._webView2.Visible = false;
       this._webView2.ZoomFactor = 1D;
       // 
       // ReviewInbox
@@ -724,6 +726,10 @@ namespace OfflineClient
                                                                  "YOUR-DEFAULT-ACCESS-KEY",
                                                                  typeof(OfflineClientServer));
       var inbox = new ReviewInbox(ocm);
+      // Mono raises Load while it is still making the window's handle, and a Control without a
+      // handle runs Invoke on the calling thread; made first, the start-up worker's Invoke calls
+      // run on this thread.
+      inbox.CreateHandle();
       if (!inbox.MustClose)
       {
         Application.Run(inbox);
@@ -889,8 +895,8 @@ namespace OfflineClient
     {
       var guid = Guid.NewGuid();
       var url = "http://localhost:" + WebServerPort + sri.Url + sri.ReviewId + "&guid=" + guid.ToString("N");
-      // Six attempts (0 to 5) with no pause between them; the user is told only when the last one
-      // fails.
+      // Six attempts (0 to 5) a second apart, as the hosted server takes seconds to start under
+      // Mono; the user is told only when the last one fails.
       for (var attempt = 0; attempt <= 5; attempt++)
       {
         try
@@ -910,6 +916,7 @@ namespace OfflineClient
         }
         catch (Exception)
         {
+          Thread.Sleep(1000);
           if (attempt == 5)
           {
             Log.Error("Cassini cannot be started. ");
@@ -1094,7 +1101,7 @@ namespace OfflineClient
       try
       {
         ClearReviewInfo();
-        WebBrowserBase.ClearCookies = true;
+        OfflineClientServices.Wizards.AddServer.WebBrowserBase.ClearCookies = true;
 
         Log.Debug("Pre server refresh index::" + _tsbCmbServers.SelectedIndex);
         Log.Debug("Pre server refresh server name::" + _tsbCmbServers.SelectedItem);
@@ -1135,13 +1142,15 @@ namespace OfflineClient
                         "The application will exit", "Add a server", MessageBoxButtons.OK, MessageBoxIcon.Error);
         // Main reads this flag to decide whether to run the form.
         MustClose = true;
-        Close();
+        // Closed once shown: Mono ignores Close while the form is still loading.
+        Shown += (sender, e) => Close();
       }
       else
       {
         MustClose = false;
-        RefreshServerList();
+        // Shown first: Mono lays out the list's column headers only while the window is visible.
         Show();
+        RefreshServerList();
       }
 
     }

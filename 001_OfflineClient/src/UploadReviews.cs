@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Diagnostics;
 using System.Windows.Forms;
-using TaraCommon.Transfer;
 using OfflineClientServices;
 using OfflineClientServices.TaraWS;
 using OfflineClientServices.storage;
@@ -292,7 +291,7 @@ namespace OfflineClient
         /// </summary>
         private void cmd_Upload_Click(object sender, EventArgs e)
         {
-            if (!Utils.ConnectToNetwork(_ocm))
+            if (!OfflineClientServices.Utils.ConnectToNetwork(_ocm))
             {
                 // Don't bother, we're not on the network.
                 return;
@@ -398,7 +397,7 @@ namespace OfflineClient
                 // depends on it having set LoginContextId.
                 Owner.Invoke((MethodInvoker)delegate
                 {
-                    Utils.DisplayLoginBox(_ocm, (RemoteServer)_currentServer, 0);
+                    OfflineClientServices.Utils.DisplayLoginBox(_ocm, (RemoteServer)_currentServer, 0);
                 });
             }
             catch (Exception ex)

@@ -33,7 +33,7 @@ namespace OfflineClient.Tests
 
         private RemoteServer Connected(string name = "Stand-in")
         {
-            var info = new ServerInfo { ServerName = name, ServerURL = _server.Url, ExtSource = "Tara:Native" };
+            var info = new ServerInfo { ServerName = name, ServerURL = _server.Url, ExtSource = "Local:Native" };
             return new RemoteServer(info, "DEFAULT-KEY", "OfflineClientAccessKey");
         }
 

@@ -71,7 +71,7 @@ namespace OfflineClient.Tests
 
         private RemoteServer SavedServer()
         {
-            var info = new ServerInfo { ServerName = "Stand-in", ServerURL = _server.Url, ExtSource = "Tara:Native", SubjectRef = "alice", SubjectId = 101, Password = Selnomex.Tara.Common.Utils.SymEncrypt("alice-pw") };
+            var info = new ServerInfo { ServerName = "Stand-in", ServerURL = _server.Url, ExtSource = "Local:Native", SubjectRef = "alice", SubjectId = 101, Password = Selnomex.Tara.Common.Utils.SymEncrypt("alice-pw") };
             var list = new ServerCollection(ACCESS_KEY, "WordAddInAccessKey", typeof(RemoteServer));
             list[info.ServerName] = new RemoteServer(info, ACCESS_KEY, "WordAddInAccessKey");
             list.SaveServerList();

@@ -663,6 +663,8 @@ namespace OfflineClient
 			FileStream outputFileStream = new FileStream(ReviewDataRoot + @"\" + reviewid + @"\errorreport.html", FileMode.Create);
 			XmlWriter xwriter = XmlWriter.Create(outputFileStream);
 			xslTrans.Transform(xreader, xwriter);
+			xwriter.Close();
+			outputFileStream.Close();
 			log.Debug("Done writing error report for review " + reviewid);
 		}
 

@@ -8,7 +8,8 @@ namespace OfflineClient.Tests
 {
     /// <summary>
     /// Answers the modal dialogs the code under test opens on this thread: message boxes are noted
-    /// (Messages) and closed; other forms go to the handler, which returns true once it has answered.
+    /// (Messages) and answered No (OK alone when that is their only button); other forms go to the
+    /// handler, which returns true once it has answered.
     /// </summary>
     public sealed class Dialogs : IDisposable
     {
@@ -26,7 +27,7 @@ namespace OfflineClient.Tests
                     if (text != null)
                     {
                         Messages.Add((string)text.GetValue(form));
-                        form.DialogResult = DialogResult.OK;
+                        form.DialogResult = DialogResult.No;
                         _answered.Add(form);
                     }
                     else if (handler(form))

@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Reflection;
+using OfflineClientServices;
 
 namespace OfflineClient.Tests
 {
@@ -25,6 +27,16 @@ namespace OfflineClient.Tests
             Directory.CreateDirectory(dir);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", dir);
             return dir;
+        }
+
+        /// <summary>
+        /// A new client manager (the process keeps one), reading the server list of the current
+        /// application-data folder, as the offline client makes it.
+        /// </summary>
+        public static OfflineClientManager NewManager(Type serverType)
+        {
+            typeof(OfflineClientManager).GetField("_singleton", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            return OfflineClientManager.OfflineClientManagerFactory("OfflineClientAccessKey", "YOUR-DEFAULT-ACCESS-KEY", serverType);
         }
     }
 }

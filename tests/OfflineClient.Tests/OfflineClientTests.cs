@@ -171,6 +171,17 @@ namespace OfflineClient.Tests
         }
 
         [Fact]
+        public void ACancelledDownloadStoresNothing()
+        {
+            OfflineClientServer client = LoggedIn(_server);
+            var worker = new BackgroundWorker { WorkerReportsProgress = true, WorkerSupportsCancellation = true };
+            worker.CancelAsync();
+
+            Assert.Throws<CancellationException>(() => client.DownloadOfflineDataPacket(client.WSGetReview(1), KEY, worker, 0, 100));
+            Assert.Null(client.GetReviewDTO(1));
+        }
+
+        [Fact]
         public void CountsTheCommentsMadeOffline()
         {
             OfflineClientServer client = Downloaded(_server);

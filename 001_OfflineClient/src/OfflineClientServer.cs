@@ -641,7 +641,7 @@ namespace OfflineClient
 				if (ex is TaraUserException)
 					writer.WriteCData(((TaraUserException)ex).UserMessage);
 				else
-					writer.WriteValue(ex);
+					writer.WriteValue(ex.Message);
 				writer.WriteEndElement();
 				
 				xmlSerializer.Serialize(writer, (CommentDTO) loggedExceptions[i].Key);

@@ -82,13 +82,13 @@ namespace Selnomex.Tara.Common
         }
 
         /// <summary>
-        /// The TaraUserException the server put in the fault's detail, or null when there is none.
+        /// The TaraUserException the server put in the fault's detail, or the fault itself when there is none.
         /// </summary>
         public static Exception UnwrapSoapException(SoapException sex)
         {
             var element = sex.Detail == null ? null : sex.Detail.SelectSingleNode("//" + USER_EXCEPTION_ELEMENT) as XmlElement;
             TaraUserExceptionCode code;
-            if (element == null || !Enum.TryParse(element.GetAttribute("code"), out code)) return null;
+            if (element == null || !Enum.TryParse(element.GetAttribute("code"), out code)) return sex;
             return new TaraUserException(code, element.InnerText, sex);
         }
     

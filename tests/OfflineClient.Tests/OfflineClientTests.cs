@@ -78,12 +78,35 @@ namespace OfflineClient.Tests
             return client;
         }
 
-        private static void Sql(OfflineClientServer client, string sql)
+        /// <summary>
+        /// Runs SQL on review 1's local database, the values given for its '?' in order.
+        /// </summary>
+        private static void Sql(OfflineClientServer client, string sql, params object[] values)
         {
             using (var con = new SqliteConnection("Data Source=" + Path.Combine(client.ReviewDataRoot, "1", "1.mdb")))
             {
                 con.Open();
-                new SqliteCommand(sql, con).ExecuteNonQuery();
+                var command = new SqliteCommand(sql, con);
+                foreach (object value in values) command.Parameters.Add(new SqliteParameter { Value = value });
+                command.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// Runs the upload with the error report's stylesheet where the program reads it: beside
+        /// the running program.
+        /// </summary>
+        private static void WithReportStylesheet(Action upload)
+        {
+            string stylesheet = Path.Combine(Application.StartupPath, "uploaderrors.xslt");
+            File.Copy(Path.Combine(BinDir, "uploaderrors.xslt"), stylesheet, true);
+            try
+            {
+                upload();
+            }
+            finally
+            {
+                File.Delete(stylesheet);
             }
         }
 
@@ -186,7 +209,7 @@ namespace OfflineClient.Tests
         {
             OfflineClientServer client = Downloaded(_server);
             int next = NextId(client);
-            Sql(client, $"INSERT INTO T_Comment (ObjectId, ReviewId, ParagraphId, Status) VALUES ({next + 1}, 1, '0003', 'O'), ({next + 2}, 1, '0003', 'O')");
+            Sql(client, "INSERT INTO T_Comment (ObjectId, ReviewId, ParagraphId, Status) VALUES (?, 1, '0003', 'O'), (?, 1, '0003', 'O')", next + 1, next + 2);
 
             client.UpdateReviewInfo(1, true);
 
@@ -201,26 +224,21 @@ namespace OfflineClient.Tests
                 OfflineClientServer client = Downloaded(server);
                 int next = NextId(client);
                 Sql(client, "INSERT INTO T_Comment (ObjectId, ParentCommentId, CommentText, ParagraphId, CommentNumber, CommentType, ReviewId, Status) VALUES "
-                    + $"({next + 1}, 0, 'New thread', '0003', 0, 'C', 1, 'O'), "
-                    + $"({next + 2}, {next + 1}, 'Reply to it', '0003', 0, 'C', 1, 'O'), "
-                    + $"({next + 3}, 1003, 'On a changed paragraph', '0005', 0, 'C', 1, 'O'), "
-                    + $"({next + 4}, 0, 'Accepted at once', '0008', 0, 'C', 1, 'A')");
+                    + "(?, 0, 'New thread', '0003', 0, 'C', 1, 'O'), "
+                    + "(?, ?, 'Reply to it', '0003', 0, 'C', 1, 'O'), "
+                    + "(?, 1003, 'On a changed paragraph', '0005', 0, 'C', 1, 'O'), "
+                    + "(?, 0, 'Accepted at once', '0008', 0, 'C', 1, 'A')", next + 1, next + 2, next + 1, next + 3, next + 4);
                 // Edit 501 (paragraphs 0004 to 0006) changed on the server after this copy was taken.
-                Sql(client, "UPDATE T_Edit SET UpdateDate = '2026-12-01 10:00:00' WHERE ObjectId = 501");
-                // The report's stylesheet is read from beside the running program.
-                string stylesheet = Path.Combine(Application.StartupPath, "uploaderrors.xslt");
-                File.Copy(Path.Combine(BinDir, "uploaderrors.xslt"), stylesheet, true);
-                OfflineClientServer.CommentUploadResults first, second;
+                Sql(client, "UPDATE T_Edit SET UpdateDate = ? WHERE ObjectId = ?", "2026-12-01 10:00:00", 501);
+                OfflineClientServer.CommentUploadResults first = null, second = null;
                 using (var dialogs = new Dialogs(form => false))
-                try
                 {
-                    first = client.UploadComments(1);
-                    second = client.UploadComments(1);
+                    WithReportStylesheet(() =>
+                    {
+                        first = client.UploadComments(1);
+                        second = client.UploadComments(1);
+                    });
                     Assert.Empty(dialogs.Messages);
-                }
-                finally
-                {
-                    File.Delete(stylesheet);
                 }
 
                 Assert.Equal(new[] { 3, 1 }, new[] { first.CommentsUploaded, first.CommentsFailed });
@@ -238,11 +256,39 @@ namespace OfflineClient.Tests
         }
 
         [Fact]
+        public void ACommentRefusedWithAServerFaultIsOfferedToSkipAndReported()
+        {
+            OfflineClientServer client = Downloaded(_server);
+            Sql(client, "INSERT INTO T_Comment (ObjectId, ParentCommentId, CommentText, ParagraphId, CommentNumber, CommentType, ReviewId, Status) VALUES (?, 0, 'Refused', '0003', 0, 'C', 1, 'O')", NextId(client) + 1);
+            string shown = null;
+            OfflineClientServer.CommentUploadResults results = null;
+            // The upload asks what to do through the program's first window.
+            using (var proxy = new FaultingProxy(_server.Url, "SaveComment"))
+            using (var window = new Form())
+            using (new Dialogs(form =>
+            {
+                if (!(form is CommentUploadError)) return false;
+                shown = form.Controls["txt_Error"].Text;
+                ((Button)form.Controls["cmd_Skip"]).PerformClick();
+                return true;
+            }))
+            {
+                window.Show();
+                client.WebService().Url = proxy.Url + "/Services/TaraWS.asmx";
+                WithReportStylesheet(() => results = client.UploadComments(1));
+            }
+
+            Assert.Equal(FaultingProxy.FAULT_MESSAGE, shown);
+            Assert.Equal(1, results.CommentsFailed);
+            Assert.Contains(FaultingProxy.FAULT_MESSAGE, File.ReadAllText(client.GetUploadErrorReport(1)));
+        }
+
+        [Fact]
         public void UploadsWatchSettingsParticipantStatusAndNewActivity()
         {
             OfflineClientServer client = Downloaded(_server);
-            Sql(client, "UPDATE T_Participant SET Status = 'C' WHERE SubjectId = 101");
-            Sql(client, "INSERT INTO T_Settings VALUES (9001, 'ReviewActivity', 'Participant', 12, 7)");
+            Sql(client, "UPDATE T_Participant SET Status = ? WHERE SubjectId = ?", "C", 101);
+            Sql(client, "INSERT INTO T_Settings VALUES (?, ?, ?, ?, ?)", 9001, "ReviewActivity", "Participant", 12, 7);
 
             Assert.True(client.UploadSettings(1, "O"));
 

@@ -5,6 +5,7 @@ using System.Linq;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using System.Threading;
 
 namespace OfflineClient.Tests
@@ -94,6 +95,60 @@ namespace OfflineClient.Tests
         {
             if (!_process.HasExited) _process.Kill();
             _process.WaitForExit();
+        }
+    }
+    /// <summary>
+    /// Passes SOAP requests on to a server, but answers those for one SOAP action with a fault
+    /// that carries no detail, as a server does for an error of its own.
+    /// </summary>
+    public sealed class FaultingProxy : IDisposable
+    {
+        public const string FAULT_MESSAGE = "Server was unable to process request.";
+        private readonly HttpListener _listener = new HttpListener();
+        private readonly string _target, _failingAction;
+
+        public FaultingProxy(string target, string failingAction)
+        {
+            _target = target;
+            _failingAction = failingAction;
+            var free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            Url = "http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            _listener.Prefixes.Add(Url + "/");
+            _listener.Start();
+            new Thread(() => { while (_listener.IsListening) Answer(_listener.GetContext()); }) { IsBackground = true }.Start();
+        }
+
+        public string Url { get; private set; }
+
+        private void Answer(HttpListenerContext context)
+        {
+            string action = context.Request.Headers["SOAPAction"];
+            byte[] answer;
+            if (action.Contains("/" + _failingAction + "\""))
+            {
+                context.Response.StatusCode = 500;
+                answer = Encoding.UTF8.GetBytes("<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><soap:Fault>"
+                    + "<faultcode>soap:Server</faultcode><faultstring>" + FAULT_MESSAGE + "</faultstring></soap:Fault></soap:Body></soap:Envelope>");
+            }
+            else
+            {
+                var body = new MemoryStream();
+                context.Request.InputStream.CopyTo(body);
+                var web = new WebClient();
+                web.Headers["SOAPAction"] = action;
+                web.Headers["Content-Type"] = context.Request.ContentType;
+                answer = web.UploadData(_target + context.Request.RawUrl, body.ToArray());
+            }
+            context.Response.ContentType = "text/xml; charset=utf-8";
+            context.Response.OutputStream.Write(answer, 0, answer.Length);
+            context.Response.Close();
+        }
+
+        public void Dispose()
+        {
+            _listener.Close();
         }
     }
 }

@@ -281,6 +281,7 @@ namespace OfflineClientServices
 				// lvi.Text is the ServerName from the first column, so this lookup needs the name
 				// to match the ServerList key.
 				_ocm.ServerList.DeleteServer(lvi.Text);
+				if (lvi.Text == _ocm.CurrentServer) _ocm.CurrentServer = null;
 			}
 			RefreshServerList();
 		}

@@ -8,12 +8,13 @@ namespace OfflineClient.Tests
 {
     /// <summary>
     /// Answers the modal dialogs the code under test opens on this thread: message boxes are noted
-    /// (Messages) and answered No (OK alone when that is their only button); other forms go to the
-    /// handler, which returns true once it has answered.
+    /// (Messages) and answered with Answer; other forms go to the handler, which returns true once
+    /// it has answered.
     /// </summary>
     public sealed class Dialogs : IDisposable
     {
         public readonly List<string> Messages = new List<string>();
+        public DialogResult Answer = DialogResult.No;
         private readonly Timer _timer = new Timer { Interval = 200 };
         private readonly HashSet<Form> _answered = new HashSet<Form>();
 
@@ -27,7 +28,7 @@ namespace OfflineClient.Tests
                     if (text != null)
                     {
                         Messages.Add((string)text.GetValue(form));
-                        form.DialogResult = DialogResult.No;
+                        form.DialogResult = Answer;
                         _answered.Add(form);
                     }
                     else if (handler(form))

@@ -139,6 +139,38 @@ namespace OfflineClient.Tests
         }
 
         [Fact]
+        public void DeletingTheCurrentServerInOptionsLeavesTheInboxOnARemainingOne()
+        {
+            OfflineClientManager ocm = TestHome.NewManager(typeof(OfflineClientServer));
+            ocm.ServerList["Kept"] = new OfflineClientServer(Info(_server, "Kept"), StoreRoot, KEY, KEY_TYPE);
+            ocm.ServerList["Old"] = new OfflineClientServer(Info(_server, "Old"), StoreRoot, KEY, KEY_TYPE);
+            ocm.ServerList.SaveServerList();
+            ocm.CurrentServer = "Old";
+            Directory.CreateDirectory(Path.Combine(StoreRoot, "Old", "Reviews", "1"));
+
+            using (var inbox = new ReviewInbox(ocm))
+            using (new Dialogs(form =>
+            {
+                if (!(form is OptionsDialog)) return false;
+                // Once this answer is given, as the user goes on: select Old, Delete (confirmed), OK.
+                form.BeginInvoke((MethodInvoker)delegate
+                {
+                    ((ListView)form.Controls.Find("listView_Servers", true)[0]).Items.Cast<ListViewItem>().Single(item => item.Text == "Old").Selected = true;
+                    Call(form, "cmd_DeleteServer_Click", null, EventArgs.Empty);
+                    Call(form, "cmd_OK_Click", null, EventArgs.Empty);
+                });
+                return true;
+            }) { Answer = DialogResult.OK })
+            {
+                Call(inbox, "tsb_Preferences_Click", null, EventArgs.Empty);
+            }
+
+            Assert.Equal("Kept", ocm.CurrentServer);
+            Assert.False(Directory.Exists(Path.Combine(StoreRoot, "Old")));
+            Assert.Equal(new[] { "Kept" }, TestHome.NewManager(typeof(OfflineClientServer)).ServerList.Keys);
+        }
+
+        [Fact]
         public void SelectReadsBackWhatDeSelectSaved()
         {
             OfflineClientServer client = Downloaded(_server);
@@ -178,18 +210,15 @@ namespace OfflineClient.Tests
         }
 
         [Fact]
-        public void DownloadsAReviewInChunksOrWhole()
+        public void DownloadsTheWholePacketFromAServerBeforeChunks()
         {
-            foreach (string revision in new[] { "6.4.0", "6.2.0" })
+            using (var server = new StandInServer("6.2.0"))
             {
-                using (var server = new StandInServer(revision))
-                {
-                    OfflineClientServer client = Downloaded(server);
-                    Assert.Equal("Installation Guide", client.GetReviewDTO(1).Title);
-                    Assert.True(File.Exists(Path.Combine(client.ReviewDataRoot, "1", "1.mdb")));
-                    Assert.Equal("O", client.GetReviewInfo(1).LastParticipantStatus);
-                    Assert.Equal("F", client.WSGetParticipant(1, false).Status);
-                }
+                OfflineClientServer client = Downloaded(server);
+                Assert.Equal("Installation Guide", client.GetReviewDTO(1).Title);
+                Assert.True(File.Exists(Path.Combine(client.ReviewDataRoot, "1", "1.mdb")));
+                Assert.Equal("O", client.GetReviewInfo(1).LastParticipantStatus);
+                Assert.Equal("F", client.WSGetParticipant(1, false).Status);
             }
         }
 

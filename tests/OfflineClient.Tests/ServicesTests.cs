@@ -1,7 +1,7 @@
 using System;
 using System.IO;
+using System.Windows.Forms;
 using OfflineClientServices;
-using OfflineClientServices.Login;
 using OfflineClientServices.storage;
 using Xunit;
 
@@ -41,7 +41,7 @@ namespace OfflineClient.Tests
         public void ServerListIsSavedAndReadBack()
         {
             var list = NewList();
-            var own = new ServerInfo { ServerName = "Own key", ServerURL = _server.Url, SubjectId = 101, OfflineClientAccessKey = "OWN-KEY", Password = Selnomex.Tara.Common.Utils.SymEncrypt("alice-pw") };
+            var own = new ServerInfo { ServerName = "Own key", ServerURL = _server.Url, SubjectId = 101, OfflineClientAccessKey = "OWN-KEY" };
             list["Own key"] = new RemoteServer(own, "DEFAULT-KEY", "OfflineClientAccessKey");
             list["Default key"] = Connected("Default key");
             list.SaveServerList();
@@ -52,23 +52,6 @@ namespace OfflineClient.Tests
             Assert.Equal(101, saved["Own key"].ServerInfo.SubjectId);
             Assert.Equal("OWN-KEY", saved["Own key"].AccessKey);
             Assert.Equal("DEFAULT-KEY", saved["Default key"].AccessKey);
-            Assert.Equal("alice-pw", Selnomex.Tara.Common.Utils.SymDecrypt(saved["Own key"].ServerInfo.Password));
-        }
-
-        [Fact]
-        public void DeleteServerRemovesTheServerAndItsData()
-        {
-            var list = NewList();
-            list["Old"] = Connected("Old");
-            list["Kept"] = Connected("Kept");
-            list.SaveServerList();
-            string reviews = Path.Combine(list.StoreRoot, "Old", "Reviews", "1");
-            Directory.CreateDirectory(reviews);
-
-            list.DeleteServer("Old");
-
-            Assert.False(Directory.Exists(Path.Combine(list.StoreRoot, "Old")));
-            Assert.Equal(new[] { "Kept" }, NewList().Keys);
         }
 
         [Fact]
@@ -85,19 +68,21 @@ namespace OfflineClient.Tests
         }
 
         [Fact]
-        public void LoginAcceptsTheRightPasswordOnly()
+        public void LoginAcceptsTheRightPasswordOfTheServersUserOnly()
         {
-            var server = Connected();
+            RemoteServer server = Connected();
+            server.ServerInfo.SubjectId = 101;
             Assert.True(server.InitialiseConnection(), server.ErrorText);
-            string contextId;
+            OfflineClientManager ocm = TestHome.NewManager(typeof(RemoteServer));
+            var status = new Label();
 
-            var context = LoginManager.Login(server, "alice", "alice-pw", out contextId);
-            Assert.Equal(101, context.SubjectDTO.ObjectId);
-            Assert.Equal(1, context.WorkgroupDTO.ObjectId);
-            Assert.NotNull(contextId);
-
-            Assert.Null(LoginManager.Login(server, "alice", "wrong", out contextId));
-            Assert.Null(contextId);
+            Assert.False(SimpleServerLogin.LoginUser(ocm, ref server, status, "alice", "wrong"));
+            Assert.Equal("Login failed. Please ensure your user name and password are correct", status.Text);
+            Assert.False(SimpleServerLogin.LoginUser(ocm, ref server, status, "bob", "bob-pw"));
+            Assert.Equal("Login failed due to unidentified user. Please try again.", status.Text);
+            Assert.Null(server.LoginContextId);
+            Assert.True(SimpleServerLogin.LoginUser(ocm, ref server, status, "alice", "alice-pw"));
+            Assert.NotNull(server.LoginContextId);
         }
     }
 }

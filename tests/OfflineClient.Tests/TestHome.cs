@@ -35,8 +35,16 @@ namespace OfflineClient.Tests
         /// </summary>
         public static OfflineClientManager NewManager(Type serverType)
         {
-            typeof(OfflineClientManager).GetField("_singleton", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            ForgetManager();
             return OfflineClientManager.OfflineClientManagerFactory("OfflineClientAccessKey", "YOUR-DEFAULT-ACCESS-KEY", serverType);
+        }
+
+        /// <summary>
+        /// Drops the process's client manager, as a new process has none.
+        /// </summary>
+        public static void ForgetManager()
+        {
+            typeof(OfflineClientManager).GetField("_singleton", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
         }
     }
 }

@@ -3,14 +3,13 @@ using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Office.Interop.Word;
 using Microsoft.Win32;
 using OfflineClientServices;
-using OfflineClientServices.Login;
 using OfflineClientServices.storage;
 using WordPlugin;
-using WordPlugin.ZoneUploaders;
 using Xunit;
 
 namespace OfflineClient.Tests
@@ -60,28 +59,34 @@ namespace OfflineClient.Tests
             using (var writer = new StreamWriter(zip.CreateEntry(part).Open())) writer.Write(xml);
         }
 
-        private static ThisAddIn StartAddIn(string document)
+        /// <summary>
+        /// Starts the add-in on the document in a new Word, which shows task panes in taskPaneHost.
+        /// </summary>
+        private static ThisAddIn StartAddIn(string document, Control taskPaneHost = null)
         {
+            TestHome.ForgetManager();
             var word = new Microsoft.Office.Interop.Word.Application();
             word.Documents.Open(document);
-            var addIn = new ThisAddIn(word, new Panel());
+            var addIn = new ThisAddIn(word, taskPaneHost ?? new Panel());
             addIn.Startup();
             return addIn;
         }
 
-        private RemoteServer SavedServer()
+        /// <summary>
+        /// Saves the server in the add-in's server list, with alice's password remembered.
+        /// </summary>
+        private static void SavedServer(StandInServer server, string name = "Stand-in")
         {
-            var info = new ServerInfo { ServerName = "Stand-in", ServerURL = _server.Url, ExtSource = "Local:Native", SubjectRef = "alice", SubjectId = 101, Password = Selnomex.Tara.Common.Utils.SymEncrypt("alice-pw") };
+            var info = new ServerInfo { ServerName = name, ServerURL = server.Url, ExtSource = "Local:Native", SubjectRef = "alice", SubjectId = 101, Password = Selnomex.Tara.Common.Utils.SymEncrypt("alice-pw") };
             var list = new ServerCollection(ACCESS_KEY, "WordAddInAccessKey", typeof(RemoteServer));
             list[info.ServerName] = new RemoteServer(info, ACCESS_KEY, "WordAddInAccessKey");
             list.SaveServerList();
-            return list[info.ServerName];
         }
 
         [Fact]
         public void NewReviewSavesTheReviewItsOwnerAndTheDocumentUnderAFreeTitle()
         {
-            SavedServer();
+            SavedServer(_server);
             foreach (string title in new[] { "\"Review of Design Notes\"", "\"Review of Design Notes (1)\"" })
             {
                 ThisAddIn addIn = StartAddIn(Docx("Design Notes.docx", new[] { "Scope", "Steps" }));
@@ -117,20 +122,31 @@ namespace OfflineClient.Tests
         }
 
         [Fact]
-        public void ZoneUploaderSendsTheSectionAsTheServerVersionTakesIt()
+        public void PublishSectionSendsTheSectionAsTheServerVersionTakesIt()
         {
-            RemoteServer server = SavedServer();
-            Assert.True(server.InitialiseConnection(), server.ErrorText);
-            string contextId;
-            LoginManager.Login(server, "alice", "alice-pw", out contextId);
-            server.LoginContextId = contextId;
-            StartAddIn(Docx("Section.docx", new[] { "Revised step" }));
+            using (var older = new StandInServer("4.9.0"))
+            {
+                SavedServer(_server);
+                SavedServer(older, "Older");
+                foreach (var (server, editId, saved) in new[] { (_server, "501", "SaveWordML2: edit 501 of document 301"), (older, "502", "SaveWordML: edit 502 of document 301") })
+                {
+                    var taskPaneHost = new Panel();
+                    var properties = new Dictionary<string, string> { ["hosturl"] = server.Url, ["subjectid"] = "101", ["subjectref"] = "alice", ["extsource"] = "Local:Native", ["documentid"] = "301", ["objectid"] = editId };
+                    ThisAddIn addIn = StartAddIn(Docx("Section.docx", new[] { "Revised step" }, properties), taskPaneHost);
+                    ((PRRibbon)addIn.CreateRibbonExtensibilityObject()).displayTaskPane(null);
+                    var pane = (PRControl)taskPaneHost.Controls[0];
 
-            new ZoneUploaderStrategy(server, "6.4.0", "301", "501", PRControl.StatusEditVersionPublished).SelectStrategy().Upload();
-            new ZoneUploaderStrategy(server, "4.9.0", "301", "502", PRControl.StatusEditVersionRevised).SelectStrategy().Upload();
+                    ((RadioButton)pane.Controls.Find("rdoSavePublish", true)[0]).Checked = true;
+                    using (var dialogs = new Dialogs(form => false))
+                    {
+                        typeof(PRControl).GetMethod("cmdOK_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pane, new object[] { null, EventArgs.Empty });
+                        Assert.Empty(dialogs.Messages);
+                    }
 
-            Assert.EndsWith("status P", _server.Printed("SaveWordML2: edit 501 of document 301"));
-            Assert.EndsWith("status R", _server.Printed("SaveWordML: edit 502 of document 301"));
+                    Assert.EndsWith("status P", server.Printed(saved));
+                    Assert.Empty(taskPaneHost.Controls);
+                }
+            }
         }
 
         [Fact]

@@ -48,6 +48,26 @@ namespace OfflineClient
             Close();
         }
 
+        private void cmd_Retry_Click(object sender, EventArgs e)
+        {
+            Choose(Utils.CommentUploadAction.RETRY);
+        }
+
+        private void cmd_Skip_Click(object sender, EventArgs e)
+        {
+            Choose(Utils.CommentUploadAction.SKIP);
+        }
+
+        private void cmd_SkipAll_Click(object sender, EventArgs e)
+        {
+            Choose(Utils.CommentUploadAction.SKIPALL);
+        }
+
+        private void cmd_Abort_Click(object sender, EventArgs e)
+        {
+            Choose(Utils.CommentUploadAction.ABORT);
+        }
+
         private void InitializeComponent()
         {
             this.txt_Error = new System.Windows.Forms.TextBox();
@@ -73,7 +93,7 @@ namespace OfflineClient
             this.cmd_Retry.Name = "cmd_Retry";
             this.cmd_Retry.Size = new System.Drawing.Size(78, 23);
             this.cmd_Retry.Text = "&Retry";
-            this.cmd_Retry.Click += (sender, e) => Choose(Utils.CommentUploadAction.RETRY);
+            this.cmd_Retry.Click += new System.EventHandler(this.cmd_Retry_Click);
             // 
             // cmd_Skip
             // 
@@ -81,7 +101,7 @@ namespace OfflineClient
             this.cmd_Skip.Name = "cmd_Skip";
             this.cmd_Skip.Size = new System.Drawing.Size(78, 23);
             this.cmd_Skip.Text = "&Skip";
-            this.cmd_Skip.Click += (sender, e) => Choose(Utils.CommentUploadAction.SKIP);
+            this.cmd_Skip.Click += new System.EventHandler(this.cmd_Skip_Click);
             // 
             // cmd_SkipAll
             // 
@@ -89,7 +109,7 @@ namespace OfflineClient
             this.cmd_SkipAll.Name = "cmd_SkipAll";
             this.cmd_SkipAll.Size = new System.Drawing.Size(78, 23);
             this.cmd_SkipAll.Text = "Skip &all";
-            this.cmd_SkipAll.Click += (sender, e) => Choose(Utils.CommentUploadAction.SKIPALL);
+            this.cmd_SkipAll.Click += new System.EventHandler(this.cmd_SkipAll_Click);
             // 
             // cmd_Abort
             // 
@@ -97,7 +117,7 @@ namespace OfflineClient
             this.cmd_Abort.Name = "cmd_Abort";
             this.cmd_Abort.Size = new System.Drawing.Size(78, 23);
             this.cmd_Abort.Text = "A&bort";
-            this.cmd_Abort.Click += (sender, e) => Choose(Utils.CommentUploadAction.ABORT);
+            this.cmd_Abort.Click += new System.EventHandler(this.cmd_Abort_Click);
             // 
             // CommentUploadError
             // 

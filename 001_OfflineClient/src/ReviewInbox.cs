@@ -685,7 +685,6 @@ namespace OfflineClient
       this._webView2.Name = "_webView2";
       this._webView2.Size = new System.Drawing.Size(629, 361);
       this._webView2.TabIndex = 6;
-      this._webView2.Visible = false;
       this._webView2.ZoomFactor = 1D;
       // 
       // ReviewInbox

@@ -25,12 +25,7 @@ namespace OfflineClient
             lbl_ReviewError.Text = reviewError;
             if (errorReportPath != null)
             {
-                // Read with sharing, as the upload may still hold the file open.
-                using (var stream = new FileStream(errorReportPath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-                using (var reader = new StreamReader(stream))
-                {
-                    txt_Report.Text = ReportText(reader.ReadToEnd());
-                }
+                txt_Report.Text = ReportText(File.ReadAllText(errorReportPath));
             }
         }
 

@@ -5,12 +5,7 @@ namespace Selnomex.Tara.BSInterface
 		/// <summary>
 		/// The control a configuration setting is edited with.
 		/// </summary>
-		public enum ControlType
-		{
-			TextBox,
-			CheckBox,
-			DropDownList
-		}
+		public enum ControlType { }
 
 		/// <summary>
 		/// How a setting's Default, Minimum and Maximum strings are read.

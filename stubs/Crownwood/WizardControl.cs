@@ -21,7 +21,7 @@ namespace Crownwood.Magic.Controls
         /// <summary>
         /// How Next is enabled: Default by the page (off on the last page), Yes always, No never.
         /// </summary>
-        public enum Status { Default, Yes, No }
+        public enum Status { Default }
 
         private readonly Panel _body = new Panel { Dock = DockStyle.Fill };
         private readonly FlowLayoutPanel _bar = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 44, FlowDirection = FlowDirection.RightToLeft, Padding = new Padding(4, 8, 4, 0), BackColor = SystemColors.Control };
@@ -180,8 +180,7 @@ namespace Crownwood.Magic.Controls
         private void UpdateButtons()
         {
             BackButton.Enabled = _index > 0;
-            NextButton.Enabled = _enableNext == Status.Yes
-                              || (_enableNext == Status.Default && _index < WizardPages.Count - 1);
+            NextButton.Enabled = _enableNext == Status.Default && _index < WizardPages.Count - 1;
         }
 
         /// <summary>

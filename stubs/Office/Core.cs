@@ -25,7 +25,6 @@ namespace Microsoft.Office.Core
     /// </summary>
     public interface IRibbonControl
     {
-        string Id { get; }
     }
 
     /// <summary>

@@ -49,7 +49,7 @@ namespace WordHost
             Callback((string)customUI.Attribute("onLoad"), new RibbonUI());
             foreach (XElement button in customUI.Descendants(customUI.Name.Namespace + "button"))
             {
-                var control = new RibbonControl((string)button.Attribute("id"));
+                var control = new RibbonControl();
                 string onAction = (string)button.Attribute("onAction");
                 var ribbonButton = new Button
                 {
@@ -99,11 +99,5 @@ namespace WordHost
 
     internal class RibbonControl : IRibbonControl
     {
-        public RibbonControl(string id)
-        {
-            Id = id;
-        }
-
-        public string Id { get; }
     }
 }

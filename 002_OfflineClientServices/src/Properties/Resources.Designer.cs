@@ -22,15 +22,6 @@ namespace OfflineClientServices.Properties {
             }
         }
 
-        internal static global::System.Globalization.CultureInfo Culture {
-            get {
-                return resourceCulture;
-            }
-            set {
-                resourceCulture = value;
-            }
-        }
-
         internal static System.Drawing.Bitmap pr_logo {
             get {
                 object obj = ResourceManager.GetObject("pr_logo", resourceCulture);

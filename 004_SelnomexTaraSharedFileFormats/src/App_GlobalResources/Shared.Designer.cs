@@ -22,15 +22,6 @@ namespace Selnomex.Tara.Shared.App_GlobalResources {
             }
         }
 
-        internal static global::System.Globalization.CultureInfo Culture {
-            get {
-                return resourceCulture;
-            }
-            set {
-                resourceCulture = value;
-            }
-        }
-
         internal static string CommonResource11 {
             get {
                 return ResourceManager.GetString("CommonResource11", resourceCulture);

@@ -21,7 +21,6 @@ namespace TaraServer
         [XmlAttribute] public int ChunkSize;
         [XmlAttribute] public string PdfPluginCompatibility;
         [XmlElement("ClientVersion")] public List<string> ClientVersions;
-        [XmlElement("Workgroup")] public List<WorkgroupRec> Workgroups;
         [XmlElement("User")] public List<UserRec> Users;
         [XmlElement("LoginMethod")] public List<LoginMethodRec> LoginMethods;
         [XmlElement("Connector")] public List<ConnectorRec> Connectors;
@@ -38,7 +37,6 @@ namespace TaraServer
     }
 
     // Record fields named like the DTO properties are copied to and from the DTOs by name.
-    public class WorkgroupRec { [XmlAttribute] public int ObjectId; [XmlAttribute] public string Name; }
     public class UserRec { [XmlAttribute] public int ObjectId, WorkgroupId; [XmlAttribute] public string Name, Password, FullName, ExtSource, UserArg1; }
     public class LoginMethodRec { [XmlAttribute] public string Name, ExtSource, Authenticator, LoginUrl; }
     public class ConnectorRec { [XmlAttribute] public string ConnectorName, ConnectorDisplayName, Source, UserArg1Name, UserArg1Values, SAML2LoginUrl; }

@@ -588,6 +588,7 @@ namespace TaraServer
         {
             lock (Store.Sync)
             {
+                SubjectOf(loginContextId);
                 if (replaceAll)
                     Store.Data.Settings.RemoveAll(s => dtos.Any(d => d.RefObjectType == s.RefObjectType && d.RefObjectId == s.RefObjectId && d.EntryName == s.EntryName));
                 foreach (SettingsDTO dto in dtos) SaveSettings(loginContextId, dto);

@@ -93,6 +93,15 @@ namespace OfflineClient.Tests
         }
 
         /// <summary>
+        /// Adds a comment to review 1's local database, as the review's web application does.
+        /// </summary>
+        private static void AddComment(OfflineClientServer client, int id, int parentId, string text, string paragraphId, string status = "O")
+        {
+            Sql(client, "INSERT INTO T_Comment (ObjectId, ParentCommentId, CommentText, ParagraphId, CommentNumber, CommentType, ReviewId, Status) VALUES (?, ?, ?, ?, ?, ?, ?, ?)",
+                id, parentId, text, paragraphId, 0, "C", 1, status);
+        }
+
+        /// <summary>
         /// Runs the upload with the error report's stylesheet where the program reads it: beside
         /// the running program.
         /// </summary>
@@ -238,7 +247,8 @@ namespace OfflineClient.Tests
         {
             OfflineClientServer client = Downloaded(_server);
             int next = NextId(client);
-            Sql(client, "INSERT INTO T_Comment (ObjectId, ReviewId, ParagraphId, Status) VALUES (?, 1, '0003', 'O'), (?, 1, '0003', 'O')", next + 1, next + 2);
+            AddComment(client, next + 1, 0, "First", "0003");
+            AddComment(client, next + 2, 0, "Second", "0003");
 
             client.UpdateReviewInfo(1, true);
 
@@ -252,11 +262,10 @@ namespace OfflineClient.Tests
             {
                 OfflineClientServer client = Downloaded(server);
                 int next = NextId(client);
-                Sql(client, "INSERT INTO T_Comment (ObjectId, ParentCommentId, CommentText, ParagraphId, CommentNumber, CommentType, ReviewId, Status) VALUES "
-                    + "(?, 0, 'New thread', '0003', 0, 'C', 1, 'O'), "
-                    + "(?, ?, 'Reply to it', '0003', 0, 'C', 1, 'O'), "
-                    + "(?, 1003, 'On a changed paragraph', '0005', 0, 'C', 1, 'O'), "
-                    + "(?, 0, 'Accepted at once', '0008', 0, 'C', 1, 'A')", next + 1, next + 2, next + 1, next + 3, next + 4);
+                AddComment(client, next + 1, 0, "New thread", "0003");
+                AddComment(client, next + 2, next + 1, "Reply to it", "0003");
+                AddComment(client, next + 3, 1003, "On a changed paragraph", "0005");
+                AddComment(client, next + 4, 0, "Accepted at once", "0008", "A");
                 // Edit 501 (paragraphs 0004 to 0006) changed on the server after this copy was taken.
                 Sql(client, "UPDATE T_Edit SET UpdateDate = ? WHERE ObjectId = ?", "2026-12-01 10:00:00", 501);
                 OfflineClientServer.CommentUploadResults first = null, second = null;
@@ -288,7 +297,7 @@ namespace OfflineClient.Tests
         public void ACommentRefusedWithAServerFaultIsOfferedToSkipAndReported()
         {
             OfflineClientServer client = Downloaded(_server);
-            Sql(client, "INSERT INTO T_Comment (ObjectId, ParentCommentId, CommentText, ParagraphId, CommentNumber, CommentType, ReviewId, Status) VALUES (?, 0, 'Refused', '0003', 0, 'C', 1, 'O')", NextId(client) + 1);
+            AddComment(client, NextId(client) + 1, 0, "Refused", "0003");
             string shown = null;
             OfflineClientServer.CommentUploadResults results = null;
             // The upload asks what to do through the program's first window.

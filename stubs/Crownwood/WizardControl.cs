@@ -19,7 +19,7 @@ namespace Crownwood.Magic.Controls
         public delegate void WizardPageHandler(WizardPage wp, WizardControl wc);
 
         /// <summary>
-        /// How Next is enabled: Default by the page (off on the last page), Yes always, No never.
+        /// How Next is enabled: Default by the page (off on the last page).
         /// </summary>
         public enum Status { Default }
 
@@ -180,7 +180,7 @@ namespace Crownwood.Magic.Controls
         private void UpdateButtons()
         {
             BackButton.Enabled = _index > 0;
-            NextButton.Enabled = _enableNext == Status.Default && _index < WizardPages.Count - 1;
+            NextButton.Enabled = _index < WizardPages.Count - 1;
         }
 
         /// <summary>

@@ -26,10 +26,7 @@ namespace OfflineClient.Tests
 
         public StandInServer(string revision)
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            Port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            Port = FreePort();
             string site = Path.Combine(RepositoryRoot, "stubs", "TaraServer");
             var start = new ProcessStartInfo("mono", $"\"{Path.Combine(site, "bin", "OlcCassini.exe")}\" /VirtualPath=/ /Port={Port} \"/PhysicalPath={site}\"")
             {
@@ -44,6 +41,18 @@ namespace OfflineClient.Tests
         }
 
         public int Port { get; private set; }
+
+        /// <summary>
+        /// A loopback port nothing listens on.
+        /// </summary>
+        public static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
 
         public string Url
         {
@@ -111,13 +120,20 @@ namespace OfflineClient.Tests
         {
             _target = target;
             _failingAction = failingAction;
-            var free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            Url = "http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
+            Url = "http://127.0.0.1:" + StandInServer.FreePort();
             _listener.Prefixes.Add(Url + "/");
             _listener.Start();
-            new Thread(() => { while (_listener.IsListening) Answer(_listener.GetContext()); }) { IsBackground = true }.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    while (true) Answer(_listener.GetContext());
+                }
+                catch (Exception) when (!_listener.IsListening)
+                {
+                    // Closed by Dispose.
+                }
+            }) { IsBackground = true }.Start();
         }
 
         public string Url { get; private set; }

@@ -481,7 +481,10 @@ namespace OfflineClient
 					return;
 				}
 				
-				OfflineClientServices.Utils.DisplayLoginBox(_ocm, _currentServer, 0);
+				Invoke((MethodInvoker)delegate
+				{
+					OfflineClientServices.Utils.DisplayLoginBox(_ocm, _currentServer, 0);
+				});
 
 				if (_currentServer.LoginContextId == null)
 				{
@@ -504,6 +507,7 @@ namespace OfflineClient
 			{	
                 log.Error("Contacting server failed.", exc);
                 MessageBox.Show("Contacting server failed. " + exc.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
 			}
 			
 			//Start downloading review
@@ -560,7 +564,7 @@ namespace OfflineClient
 			}
 
 			// Reached after success, cancellation or a download error, and it closes the form. The
-			// early returns for no login or a server upgrade leave the form open.
+			// early returns for no login, a server upgrade or a failed server contact leave the form open.
 			_mustQuit = true;
 		}
 		private List<int> GetSIC()

@@ -202,7 +202,9 @@ namespace OfflineClientServices
             get { return _useIEProxy; }
             set
             {
-                _useIEProxy = value;								
+                _useIEProxy = value;
+                Microsoft.Win32.RegistryKey rk = GetOfflineClientRegistryKey();
+                rk.SetValue(USEIEPROXYREG, _useIEProxy.ToString());
             }			
         }
         

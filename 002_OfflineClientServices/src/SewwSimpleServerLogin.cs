@@ -340,11 +340,10 @@ namespace OfflineClientServices
 		{
 		    try
 			{		
-				this._remoteServer = new RemoteServer(this._ocm.DefaultAccessKey);
 				RemoteServer srv;
 				var item = (KeyValuePair<string, string>)cmbServerList.SelectedItem;
 				this._serverCollection.TryGetValue(item.Key.ToString(), out srv);
-				this._remoteServer.ServerInfo = srv.ServerInfo;
+				this._remoteServer = new RemoteServer(srv.ServerInfo, this._ocm.DefaultAccessKey, this._ocm.AccessKeyType);
 				// The result is not checked here. If initialisation failed, the WebService() call
 				// in LoginUser throws and the outer catch reports a connection failure.
 				this._remoteServer.InitialiseConnection();
@@ -406,7 +405,8 @@ namespace OfflineClientServices
 		}
 
 		/// <summary>
-		/// Returns true only when the server's subject matches the configured SubjectId. On HTTP
+		/// Returns true only when the server's subject matches the configured SubjectId, or none
+		/// is configured yet (0). On HTTP
 		/// 401 it asks for network credentials and calls itself again; this repeats for as long as
 		/// the user keeps confirming the prompt. SOAP failures are shown in a message box and
 		/// return false.
@@ -431,7 +431,7 @@ namespace OfflineClientServices
 				}
 				else
 				{
-					if(rc.SubjectDTO.ObjectId == remoteServer.ServerInfo.SubjectId)
+					if(remoteServer.ServerInfo.SubjectId == 0 || rc.SubjectDTO.ObjectId == remoteServer.ServerInfo.SubjectId)
 					{
 						remoteServer.LoginContextId = token;
 						lbl_LoginStatus.Text = "Login OK. Press the 'Finish' button to save the details of this server";

@@ -162,10 +162,10 @@ namespace OfflineClientServices
             if (opt) {
                 lst_UserArg.Items.Clear();
                 lst_UserArg.Items.AddRange(values);
-                // Selecting index 0 throws when the list is empty; the text box is only filled
-                // when a value exists.
-                lst_UserArg.SelectedIndex = 0;
+                // Selecting index 0 throws when the list is empty; the first entry is only
+                // selected and the text box only filled when a value exists.
                 if (values.Length > 0) {
+                    lst_UserArg.SelectedIndex = 0;
                     txt_UserArg.Text = values[0];
                 }
                 var sz = txt_UserArg.Size;
@@ -198,10 +198,9 @@ namespace OfflineClientServices
             var xobj = XDocument.Load(Path.Combine(targetDirectory, "web.config"));
             var root = xobj.Root;
 
-            var location = root.Element("location");
-            // Only the first location element is compared; when it already has this path nothing
+            // Every location element is compared; when one already has this path nothing
             // is added, which keeps repeated calls from appending duplicate entries.
-            if (location?.Attribute("path")?.Value == locationPath) {
+            if (root.Elements("location").Any(location => location.Attribute("path")?.Value == locationPath)) {
                 return;
             }
             root.Add(new XElement("location",

@@ -19,7 +19,7 @@ namespace OfflineClientServices.Wizards.AddServer
             
             var postData = Encoding.UTF8.GetBytes(soapRequest);
             // The SOAPAction header has to name the same Login3 operation as the body.
-            uxBrowser.Navigate(uri.AbsoluteUri, @"_top", postData, "Content-Type:application/soap+xml;charset=utf-8" + " SOAPAction:http://selnomex.com/tara/taraws/" + "Login3" + " Host:" + uri.Host);
+            uxBrowser.Navigate(uri.AbsoluteUri, @"_top", postData, "Content-Type:application/soap+xml;charset=utf-8" + "\r\nSOAPAction:http://selnomex.com/tara/taraws/" + "Login3" + "\r\nHost:" + uri.Host + "\r\n");
 
             // Without this flag the base behaviour would close the window on completion without
             // reading LoginContextId.

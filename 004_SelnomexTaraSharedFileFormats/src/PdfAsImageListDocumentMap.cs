@@ -2,6 +2,7 @@ using System;
 using System.Xml;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using Selnomex.Tara.Common;
 
 using System.Xml.Serialization;
@@ -63,9 +64,9 @@ namespace Selnomex.Tara.Shared.FileFormats
         {
             string valueText = element.GetAttribute(attribute);
             double value;
-            // Parsing follows the current culture. Missing or non-numeric values fall back to the
+            // Parsing uses the invariant culture. Missing or non-numeric values fall back to the
             // default.
-            if (double.TryParse(valueText, out value))
+            if (double.TryParse(valueText, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out value))
                 return value;
             return defaultValue;
         }

@@ -205,7 +205,7 @@ namespace Selnomex.Tara.Shared.WordBreak
                     {
                         start = pos;
                         // An '&' that is not a known entity takes everything up to whitespace or
-                        // '<' as one word, and the whitespace after it is skipped without tokens.
+                        // '<' as one word, and each whitespace character after it becomes its own "S" token.
                         while (pos < s.Length && !char.IsControl(s[pos]) && !char.IsWhiteSpace(s[pos]) && s[pos] != '<')
                         {
                             pos++;
@@ -216,6 +216,8 @@ namespace Selnomex.Tara.Shared.WordBreak
                         start = pos;
                         while (pos < s.Length && (char.IsControl(s[pos]) || char.IsWhiteSpace(s[pos])))
                         {
+                            word = s[pos].ToString();
+                            AppendToken(tokens, CharacterType.WHITESPACE, word);
                             pos++;
                         }
                         temp = string.Empty;

@@ -155,9 +155,8 @@ namespace WordPlugin
             }
             else
             {
-                // Falls back to the server's last exception rather than the argument, so the
-                // message shown may differ from the exception passed in.
-                MessageBox.Show(_currentServer.LastException.Message, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // Any other exception type shows the message of the exception passed in.
+                MessageBox.Show(lastException.Message, "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

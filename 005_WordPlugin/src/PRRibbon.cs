@@ -159,7 +159,7 @@ namespace WordPlugin
                 // ones keep it per workgroup. If neither yields a value the duration stays 1 day.
                 if (Selnomex.Tara.Common.Utils.CompareVersionStrings(_serverVersion, "5.1.0") < 0)
                 {
-                    var serverConfigDTO = _currentServer.WebService().GetServerConfig(_ocm.DefaultAccessKey);
+                    var serverConfigDTO = _currentServer.WebService().GetServerConfig(serverAccessKey);
                     foreach (var configuration in serverConfigDTO)
                     {
                         if (configuration.EntryName == "DEFAULTREVIEWDURATION")

@@ -85,7 +85,7 @@ namespace WordPlugin
 
                     if (_currentServer.InitialiseConnection())
                     {
-                        _serverVersion = _currentServer.WebService().GetServerRevision(_ocm.DefaultAccessKey);
+                        _serverVersion = _currentServer.WebService().GetServerRevision(_currentServer.AccessKey);
                         if (string.IsNullOrEmpty(_serverVersion))
                         {
                             _serverVersion = DefaultServerVersion;

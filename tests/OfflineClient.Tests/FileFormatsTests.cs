@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Xml;
@@ -32,6 +33,7 @@ namespace OfflineClient.Tests
             Assert.Equal("W:a|S: |W:b", Tokens("a   b", 1));
             Assert.Equal("W:ab|P:,|S: |W:c", Tokens("ab, c", 2));
             Assert.Equal("W:ab|P:,|W:c|S: |W:<i>|W:&#160;|W:x", Tokens("ab,c <i>&#160;x", 3));
+            Assert.Equal("W:&x|S: |W:y", Tokens("&x y", 3));
             Assert.Equal("ab, c", WordBreaker.CombineWords(WordBreaker.BreakString("ab, c", 2)));
         }
 
@@ -64,6 +66,17 @@ namespace OfflineClient.Tests
             Assert.Equal(new[] { "1", "2" }, pdf.ListSectionIds());
             Assert.Equal("Page 1", ((PdfAsImageListDocumentMap.PageDTO)pdf.Pages[0]).Title);
             Assert.Equal("", pdf.GetDocumentPart("1"));
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                pdf = new PdfAsImageListDocumentMap(Root("<document><page pageId='0' width='612.5'/></document>"), false);
+                Assert.Equal(612.5, ((PdfAsImageListDocumentMap.PageDTO)pdf.Pages[0]).Width);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]

@@ -161,9 +161,11 @@ namespace OfflineClient.Tests
             using (new Dialogs(form =>
             {
                 if (!(form is OptionsDialog)) return false;
-                // Once this answer is given, as the user goes on: select Old, Delete (confirmed), OK.
+                // Once this answer is given, as the user goes on: select Old, Delete (confirmed),
+                // tick "don't use IE proxy settings", OK.
                 form.BeginInvoke((MethodInvoker)delegate
                 {
+                    ((CheckBox)form.Controls.Find("chk_DontUseIE", true)[0]).Checked = true;
                     ((ListView)form.Controls.Find("listView_Servers", true)[0]).Items.Cast<ListViewItem>().Single(item => item.Text == "Old").Selected = true;
                     Call(form, "cmd_DeleteServer_Click", null, EventArgs.Empty);
                     Call(form, "cmd_OK_Click", null, EventArgs.Empty);
@@ -176,7 +178,10 @@ namespace OfflineClient.Tests
 
             Assert.Equal("Kept", ocm.CurrentServer);
             Assert.False(Directory.Exists(Path.Combine(StoreRoot, "Old")));
-            Assert.Equal(new[] { "Kept" }, TestHome.NewManager(typeof(OfflineClientServer)).ServerList.Keys);
+            OfflineClientManager restarted = TestHome.NewManager(typeof(OfflineClientServer));
+            Assert.Equal(new[] { "Kept" }, restarted.ServerList.Keys);
+            Assert.False(restarted.UseIEProxySettings);
+            restarted.UseIEProxySettings = true;
         }
 
         [Fact]

@@ -83,6 +83,14 @@ namespace OfflineClient.Tests
             Assert.Null(server.LoginContextId);
             Assert.True(SimpleServerLogin.LoginUser(ocm, ref server, status, "alice", "alice-pw"));
             Assert.NotNull(server.LoginContextId);
+            // A server whose user is not yet known takes whoever logs in.
+            server.ServerInfo.SubjectId = 0;
+            Assert.True(SimpleServerLogin.LoginUser(ocm, ref server, status, "bob", "bob-pw"));
+
+            // A list argument without values still renders.
+            var list = new ComboBox();
+            OfflineClientServices.Utils.RenderUserArg(true, new OfflineClientServices.TaraWS.LoginArgumentDTO { ArgumentName = "Domain", RenderAsList = true, Values = new string[0] }, new Label(), new TextBox(), list);
+            Assert.True(list.Visible);
         }
     }
 }

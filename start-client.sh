@@ -1,8 +1,8 @@
 #!/usr/bin/env bash
-# Starts the offline client (001_OfflineClient), first starting the stand-in review server in the background
+# Starts the offline client (OfflineClient), first starting the stand-in review server in the background
 # (start-server.sh) when nothing answers at 127.0.0.1:$TARA_SERVER_PORT (default 8086). Builds nothing: run
 # the README's build first.
 here="$(cd "$(dirname "$0")" && pwd)"
 export MONO_IOMAP=all
 (: </dev/tcp/127.0.0.1/"${TARA_SERVER_PORT:-8086}") 2>/dev/null || "$here/start-server.sh" &
-exec mono "$here/001_OfflineClient/bin/Debug/net48/OfflineClient.exe"
+exec mono "$here/OfflineClient/bin/Debug/net48/OfflineClient.exe"

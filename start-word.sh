@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Starts the Word add-in (005_WordPlugin) in the stand-in Word host (stubs/WordHost) on the .docx given as
+# Starts the Word add-in (WordPlugin) in the stand-in Word host (stubs/WordHost) on the .docx given as
 # argument, first starting the stand-in review server in the background (start-server.sh) when nothing
 # answers at 127.0.0.1:$TARA_SERVER_PORT (default 8086). Builds nothing: run the README's build first.
 here="$(cd "$(dirname "$0")" && pwd)"

@@ -1,4 +1,4 @@
-// WordHost: a stand-in for Word's side of the Word add-in (005_WordPlugin). It opens the .docx given on the
+// WordHost: a stand-in for Word's side of the Word add-in (WordPlugin). It opens the .docx given on the
 // command line, starts the add-in through ThisAddIn as Word would, shows a button for each button of the
 // add-in's ribbon XML and calls the ribbon's callbacks by name, shows the add-in's task pane beside the
 // document's text.

@@ -1058,7 +1058,8 @@ namespace OfflineClient
     // This event handler deals with the results of the background operation.
     private void bgwProgressForm_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
     {
-      _progressForm.Close();
+      // The polling thread may have closed the form and cleared the field already.
+      _progressForm?.Close();
     }
 
     private void tsb_Download_Click(object sender, System.EventArgs e)
@@ -1183,8 +1184,12 @@ namespace OfflineClient
           {
             continue;
           }
-          _progressForm.Close();
-          _progressForm = null;
+          // Closed on the UI thread, where the form lives and the completion handler runs.
+          Invoke((MethodInvoker)delegate
+          {
+            _progressForm.Close();
+            _progressForm = null;
+          });
         }
       }
       catch (ThreadInterruptedException)

@@ -418,6 +418,22 @@ namespace OfflineClient.Tests
                 Assert.Equal("Installation Guide", reviewList.Items.Cast<ListViewItem>().Single().Text);
                 Assert.True(OfflineClientAction.CloseBrowser);
                 Assert.False(OfflineClientAction.IsBrowserFinished);
+
+                // The flag raised without a close request closes an open progress form, on this
+                // thread too.
+                var progress = new ProgressForm();
+                progress.Show();
+                FieldInfo progressField = inbox.GetType().GetField("_progressForm", BindingFlags.NonPublic | BindingFlags.Instance);
+                progressField.SetValue(inbox, progress);
+                typeof(OfflineClientAction).GetProperty("CloseBrowser").SetValue(null, false);
+                OfflineClientAction.IsBrowserFinished = true;
+                for (int i = 0; i < 100 && progressField.GetValue(inbox) != null; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(50);
+                }
+                OfflineClientAction.IsBrowserFinished = false;
+                Assert.True(progress.IsDisposed);
             }
         }
     }
